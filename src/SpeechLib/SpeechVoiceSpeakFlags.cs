@@ -1,0 +1,7 @@
+namespace SpeechLib
+{
+    public enum SpeechVoiceSpeakFlags
+    {
+        SVSFDefault = 0
+    }
+}

@@ -51,8 +51,8 @@ namespace ConsoleApp1
                     // A leading zero drops out when converted, so typing it or not both match;
                     // nine digits still fit in an int.
                     int yanlış =( Convert.ToInt32(number));
-                    // Non-numeric or empty input throws and ends the game.
-                    int cevap =Convert.ToInt32(Console.ReadLine());
+                    // Non-numeric, empty or too long input counts as a wrong answer.
+                    int cevap = int.TryParse(Console.ReadLine(), out int okunan) ? okunan : -1;
                     if (cevap == yanlış)
                     {
                         puan++;

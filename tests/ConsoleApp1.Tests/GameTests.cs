@@ -8,18 +8,19 @@ namespace ConsoleApp1.Tests
 {
     public class GameTests
     {
-        // Answers the first round with the digits the voice spoke for it, every later round wrongly.
+        // Answers the first round with the digits the voice spoke for it, every later round wrongly:
+        // with a wrong number, a word, an empty line or more digits than an int holds.
         class Player : TextReader
         {
+            static readonly string[] wrong = { "-1", "abc", "", "12345678901" };
             readonly StringWriter voice;
-            bool answered;
+            int round;
 
             public Player(StringWriter voice) { this.voice = voice; }
 
             public override string ReadLine()
             {
-                if (answered) return "-1";
-                answered = true;
+                if (round++ > 0) return wrong[round % wrong.Length];
                 return voice.ToString().Replace(Environment.NewLine, "");
             }
         }

@@ -50,10 +50,10 @@ namespace ConsoleApp1
                     Console.WriteLine("yaz");
                     // A leading zero drops out when converted, so typing it or not both match;
                     // nine digits still fit in an int.
-                    int yanlış =( Convert.ToInt32(number));
+                    int doğru =( Convert.ToInt32(number));
                     // Non-numeric, empty or too long input counts as a wrong answer.
                     int cevap = int.TryParse(Console.ReadLine(), out int okunan) ? okunan : -1;
-                    if (cevap == yanlış)
+                    if (cevap == doğru)
                     {
                         puan++;
                         Console.WriteLine("tebrikler puanınız "+ puan);

@@ -22,13 +22,13 @@ namespace ConsoleApp1
                     // the same tick can repeat digits.
                     Random rnd = new Random();
                     // Level i reads 4 + i digits, so lengths run from 4 to 9.
-                    int ba = (4 + i);
-                    while (ba > 0)
+                    int kalan = (4 + i);
+                    while (kalan > 0)
                     {
                         int ran = rnd.Next(0, 10);
                         list.Add(ran);
 
-                        ba--;
+                        kalan--;
 
                     }
                     for (int k = 0; k < list.Count; k++)

@@ -22,7 +22,7 @@ namespace ConsoleApp1
                     // the same tick can repeat digits.
                     Random rnd = new Random();
                     // Level i reads 4 + i digits, so lengths run from 4 to 9.
-                    int kalan = (4 + i);
+                    int kalan = 4 + i;
                     while (kalan > 0)
                     {
                         int ran = rnd.Next(0, 10);
@@ -50,7 +50,7 @@ namespace ConsoleApp1
                     Console.WriteLine("yaz");
                     // A leading zero drops out when converted, so typing it or not both match;
                     // nine digits still fit in an int.
-                    int doğru =( Convert.ToInt32(number));
+                    int doğru = Convert.ToInt32(number);
                     // Non-numeric, empty or too long input counts as a wrong answer.
                     int cevap = int.TryParse(Console.ReadLine(), out int okunan) ? okunan : -1;
                     if (cevap == doğru)
